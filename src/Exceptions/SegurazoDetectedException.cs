@@ -1,0 +1,15 @@
+using System;
+
+namespace LandeZo.Troubleshooting.Exceptions
+{
+    public class SegurazoDetectedException : Exception
+    {
+        private const string kDescription = "\r\n\r\nSegurazo is a potentially unwanted program that hooks into other programs. " +
+                                            "Uninstall it from the list of apps in Windows' settings, restart the computer and run this tool again.";
+
+        public SegurazoDetectedException(string message) : base(message)
+        {
+            Data[Constants.kExceptionKeyWarnDescription] = kDescription;
+        }
+    }
+}
