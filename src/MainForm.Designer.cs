@@ -51,7 +51,7 @@ namespace LandeZo.Troubleshooting
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.groupBoxGeneralControls = new System.Windows.Forms.GroupBox();
             this.btnRestartLandeZo = new System.Windows.Forms.Button();
-            this.btnOpenCFLogFolder = new System.Windows.Forms.Button();
+            this.btnOpenLandeZoLogFolder = new System.Windows.Forms.Button();
             this.btnRestartIxnevia = new System.Windows.Forms.Button();
             this.buttonOpenIxneviaDataFolder = new System.Windows.Forms.Button();
             this.warningsTab = new System.Windows.Forms.TabPage();
@@ -320,7 +320,7 @@ namespace LandeZo.Troubleshooting
             // groupBoxGeneralControls
             // 
             this.groupBoxGeneralControls.Controls.Add(this.btnRestartLandeZo);
-            this.groupBoxGeneralControls.Controls.Add(this.btnOpenCFLogFolder);
+            this.groupBoxGeneralControls.Controls.Add(this.btnOpenLandeZoLogFolder);
             this.groupBoxGeneralControls.Controls.Add(this.btnRestartIxnevia);
             this.groupBoxGeneralControls.Controls.Add(this.buttonOpenIxneviaDataFolder);
             this.groupBoxGeneralControls.Location = new System.Drawing.Point(7, 3);
@@ -342,15 +342,15 @@ namespace LandeZo.Troubleshooting
             this.btnRestartLandeZo.UseVisualStyleBackColor = true;
             this.btnRestartLandeZo.Click += new System.EventHandler(this.btnRestartLandeZo_Click);
             // 
-            // btnOpenCFLogFolder
+            // btnOpenLandeZoLogFolder
             // 
-            this.btnOpenCFLogFolder.Location = new System.Drawing.Point(32, 66);
-            this.btnOpenCFLogFolder.Name = "btnOpenCFLogFolder";
-            this.btnOpenCFLogFolder.Size = new System.Drawing.Size(158, 23);
-            this.btnOpenCFLogFolder.TabIndex = 3;
-            this.btnOpenCFLogFolder.Text = "Open LandeZo Log Folder";
-            this.btnOpenCFLogFolder.UseVisualStyleBackColor = true;
-            this.btnOpenCFLogFolder.Click += new System.EventHandler(this.btnOpenCFLogFolder_Click);
+            this.btnOpenLandeZoLogFolder.Location = new System.Drawing.Point(32, 66);
+            this.btnOpenLandeZoLogFolder.Name = "btnOpenLandeZoLogFolder";
+            this.btnOpenLandeZoLogFolder.Size = new System.Drawing.Size(158, 23);
+            this.btnOpenLandeZoLogFolder.TabIndex = 3;
+            this.btnOpenLandeZoLogFolder.Text = "Open LandeZo Log Folder";
+            this.btnOpenLandeZoLogFolder.UseVisualStyleBackColor = true;
+            this.btnOpenLandeZoLogFolder.Click += new System.EventHandler(this.btnOpenLandeZoLogFolder_Click);
             // 
             // btnRestartIxnevia
             // 
@@ -562,7 +562,7 @@ namespace LandeZo.Troubleshooting
         private System.Windows.Forms.TextBox txtErrorDescription;
         private System.Windows.Forms.Label lblErrorDescription;
         private System.Windows.Forms.Button btnRestartIxnevia;
-        private System.Windows.Forms.Button btnOpenCFLogFolder;
+        private System.Windows.Forms.Button btnOpenLandeZoLogFolder;
         private System.Windows.Forms.Button btnRestartLandeZo;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.Button btnWindowsDefender;

@@ -363,7 +363,7 @@ namespace LandeZo.Troubleshooting
         /// <summary>
         /// Opens the LandeZo Log folder
         /// </summary>
-        private void btnOpenCFLogFolder_Click(object sender, EventArgs e)
+        private void btnOpenLandeZoLogFolder_Click(object sender, EventArgs e)
         {
             _mainController.OpenLandeZoLogFolder();
         }
