@@ -66,12 +66,12 @@ namespace LandeZo.Troubleshooting
             bool foundModule = SegurazoDetector.IsSegurazoPossiblyPresent();
             if (foundModule)
             {
-                string someErrorMessage = "Segurazo is detected. This is an potentially unwanted program (PUP). Check the Warnings-tab for more help.";
-                ErrorMessageBox(someErrorMessage);
+                string segurazoMessage = "Segurazo is detected. This is an potentially unwanted program (PUP). Check the Warnings-tab for more help.";
+                ErrorMessageBox(segurazoMessage);
 
                 // Wrapping the message in an exception lets it be stored through the same warning
                 // path as real failures.
-                var warnException = new SegurazoDetectedException(someErrorMessage);                
+                var warnException = new SegurazoDetectedException(segurazoMessage);                
                 _warningsController.StoreWarning(warnException);
             }
         }
@@ -276,10 +276,10 @@ namespace LandeZo.Troubleshooting
         {
             if (this.lstWarnings.SelectedItem != null)
             {
-                Guid selectedErrorMessage = GetSelectedErrorMessage();
+                Guid selectedWarningId = GetSelectedWarningId();
                 // The stored exception is passed on without a null check, so the id must still be
                 // present in the warnings controller when the selection changes.
-                Exception storedError = _warningsController.GetExceptionById(selectedErrorMessage);
+                Exception storedError = _warningsController.GetExceptionById(selectedWarningId);
                 HandleSelectedWarning(storedError);
             }
         }
@@ -328,8 +328,8 @@ namespace LandeZo.Troubleshooting
             // item.
             if (lstWarnings.SelectedItem != null)
             {
-                Guid selectedErrorMessage = GetSelectedErrorMessage();
-                _warningsController.RemoveWarning(selectedErrorMessage);
+                Guid selectedWarningId = GetSelectedWarningId();
+                _warningsController.RemoveWarning(selectedWarningId);
             }
         }
 
@@ -338,7 +338,7 @@ namespace LandeZo.Troubleshooting
         /// public property named ID of type Guid; otherwise GetProperty returns null or the cast
         /// throws.
         /// </summary>
-        private Guid GetSelectedErrorMessage()
+        private Guid GetSelectedWarningId()
         {
             object selectedItemObject = this.lstWarnings.SelectedItem;
 
@@ -347,9 +347,9 @@ namespace LandeZo.Troubleshooting
             // Get the property "ID"
             PropertyInfo selectedItemIDProperty = selectedItemType.GetProperty("ID");
             // Read value, but from the object (otherwise we get exception)
-            object someErrorMessage = selectedItemIDProperty.GetValue(selectedItemObject, BindingFlags.Public, null, null, null);
+            object selectedItemId = selectedItemIDProperty.GetValue(selectedItemObject, BindingFlags.Public, null, null, null);
             // And lastly, type cast it to what we know it actually is
-            return (Guid)someErrorMessage;
+            return (Guid)selectedItemId;
         }
 
         /// <summary>
