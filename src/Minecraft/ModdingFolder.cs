@@ -13,10 +13,15 @@ namespace LandeZo.Troubleshooting.Minecraft
         private const string kInstallFolderName = "Install";
         #endregion
 
+        #region Private members
+        private string _rootPath;
+        #endregion
+
         /// <summary>
-        /// The modding folder named in the LandeZo client's settings; null until found.
+        /// The modding folder named in the LandeZo client's settings; null until found. A new
+        /// DirectoryInfo on each read, as one caches Exists and a rescan must see the folder as it is now.
         /// </summary>
-        public DirectoryInfo Root { get; private set; }
+        public DirectoryInfo Root => _rootPath == null ? null : new DirectoryInfo(_rootPath);
 
         /// <summary>
         /// The Minecraft installation that LandeZo makes in the modding folder.
@@ -41,7 +46,7 @@ namespace LandeZo.Troubleshooting.Minecraft
                 return false;
             }
 
-            Root = new DirectoryInfo((string)folder);
+            _rootPath = (string)folder;
             return true;
         }
     }

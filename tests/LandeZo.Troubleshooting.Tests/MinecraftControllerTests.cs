@@ -47,6 +47,12 @@ namespace LandeZo.Troubleshooting.Tests
             Assert.Throws<MissingModFolderException>(() => missing.LaunchVanilla());
             Assert.Throws<MissingModFolderException>(() => missing.ResetInstallation());
             Assert.Throws<MissingModFolderException>(() => new MinecraftController().ResetInstallation());
+
+            // A rescan sees a folder that was removed after it was found.
+            var removed = LoadedController(_sandbox.Folder("Removed"));
+            removed.ValidateModdingFolder();
+            Directory.Delete(Path.Combine(_sandbox.Root, "Removed"));
+            Assert.Throws<MissingModFolderException>(() => removed.ValidateModdingFolder());
         }
 
         [Fact]
